@@ -13,13 +13,13 @@ internal sealed class _SmallBasicProgram {
             // Only the exact texts "London" and "NYC" are acted on. Any other input, including a
             // different letter case, just loops back to the prompt.
             if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(input == (Microsoft.SmallBasic.Library.Primitive)"London")) {
-                program1();
+                londonStation();
             } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(input == (Microsoft.SmallBasic.Library.Primitive)"NYC")) {
-                program2();
+                newYorkStation();
             }
         }
     }
-    internal static void program1() {
+    internal static void londonStation() {
         // The hour is scaled to an HHMM-style number with the minutes always 00. For example,
         // Clock.Hour 10 gives (10+8)*100 = 1800, which is open. The sum is not wrapped at 24, so
         // 2400 and above falls into the closed branch, as the wrapped early-morning hours would.
@@ -33,7 +33,7 @@ internal sealed class _SmallBasicProgram {
             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"The London Station is closed.");
         }
     }
-    internal static void program2() {
+    internal static void newYorkStation() {
         // For example, Clock.Hour 5 gives (5+3)*100 = 800, which is below 900, so the station is
         // closed.
         nt = (Microsoft.SmallBasic.Library.Clock.Hour + (Microsoft.SmallBasic.Library.Primitive)3d) * (Microsoft.SmallBasic.Library.Primitive)100d;
