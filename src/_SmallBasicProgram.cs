@@ -45,6 +45,4 @@ internal sealed class _SmallBasicProgram {
             Microsoft.SmallBasic.Library.TextWindow.WriteLine("The New York Station is closed.");
         }
     }
-    public _SmallBasicProgram() {
-    }
 }
